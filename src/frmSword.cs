@@ -100,8 +100,8 @@ namespace GothicCreatingObjects
 
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            // Stops at size 1 so the font can never be shrunk to zero.
-            if(rtbCode.Font.Size != 1)
+            // Stops once the size is no longer above 1, so the font can never be shrunk to zero.
+            if(rtbCode.Font.Size > 1)
                 rtbCode.Font = new System.Drawing.Font(rtbCode.Font.FontFamily.Name, rtbCode.Font.Size - 1);
         }
 

@@ -31,15 +31,15 @@ namespace GothicCreatingObjects
             // throw here, so the parser is expected to always supply a value.
             string s = dmgtype.Aggregate("", (current, ch) => current + ch);
             
-            // Types are separated by '|', e.g. "DAM_EDGE|DAM_FIRE" gives two entries. Unknown
-            // tokens and surrounding spaces match no case and are ignored.
+            // Types are separated by '|', e.g. "DAM_EDGE | DAM_FIRE" gives two entries; surrounding
+            // spaces are trimmed. Unknown tokens match no case and are ignored.
             string[] dmgs = s.Split('|');
             
             foreach (string dmg in dmgs)
             {
                 // Each known type moves its label from the available list to the added list, so
                 // the two lists together always hold each label once.
-                switch (dmg)
+                switch (dmg.Trim())
                 {
                     case "DAM_MAGIC":
                         lbIsset.Items.Remove("Magia");
@@ -87,12 +87,11 @@ namespace GothicCreatingObjects
                     try
                     {
                         // Convert.ToInt32 accepts surrounding whitespace, but an empty box throws
-                        // FormatException and is reported like any non-numeric text. A value
-                        // outside the int range throws OverflowException, which is not caught
-                        // here.
+                        // FormatException and is reported like any non-numeric text, and so is a
+                        // value outside the int range, which throws OverflowException.
                         k[i] = Convert.ToInt32(dmgindexs[i]);
                     }
-                    catch (FormatException)
+                    catch (Exception ex) when (ex is FormatException || ex is OverflowException)
                     {
                         // The message names the type through strs, whose order must match
                         // dmgindexs: blunt, edge, fire, magic, point.
@@ -160,13 +159,13 @@ namespace GothicCreatingObjects
 
         private void lbAdd_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Clearing the other list keeps one selection at a time, so tbDamage always refers to
-            // an added type. This also raises lbIsset_SelectedIndexChanged, which empties tbDamage
-            // before it is filled below.
-            lbIsset.SelectedIndex = -1;
-
             if (lbAdd.SelectedIndex != -1)
             {
+                // Clearing the other list keeps one selection at a time, so tbDamage always refers
+                // to an added type. lbIsset_SelectedIndexChanged then finds no selection and leaves
+                // this one alone.
+                lbIsset.SelectedIndex = -1;
+
                 switch (lbAdd.SelectedItem.ToString())
                 {
                     case "Magia":
@@ -211,6 +210,10 @@ namespace GothicCreatingObjects
 
         private void lbIsset_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Only a selection of its own clears lbAdd; being cleared by lbAdd's handler must not
+            // clear lbAdd in turn.
+            if (lbIsset.SelectedIndex == -1)
+                return;
             lbAdd.SelectedIndex = -1;
             // Emptying the box does not clear any amount, because TextChanged only writes while an
             // added item is selected.

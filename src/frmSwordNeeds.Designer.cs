@@ -1,0 +1,99 @@
+namespace GothicCreatingObjects
+{
+    partial class frmSwordNeeds
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cbAttribute = new System.Windows.Forms.ComboBox();
+            this.tbAmount = new System.Windows.Forms.TextBox();
+            this.bSave = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(10, 13);
+            this.label1.Name = "label1";
+            this.label1.Text = "Wymagany atrybut:";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(10, 40);
+            this.label2.Name = "label2";
+            this.label2.Text = "Wymagana ilość:";
+            // 
+            // cbAttribute
+            // 
+            this.cbAttribute.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbAttribute.FormattingEnabled = true;
+            this.cbAttribute.Items.AddRange(new object[] {
+            "Siła",
+            "Zręczność"});
+            this.cbAttribute.Location = new System.Drawing.Point(120, 10);
+            this.cbAttribute.Name = "cbAttribute";
+            this.cbAttribute.Size = new System.Drawing.Size(136, 21);
+            this.cbAttribute.TabIndex = 0;
+            // 
+            // tbAmount
+            // 
+            this.tbAmount.Location = new System.Drawing.Point(120, 37);
+            this.tbAmount.Name = "tbAmount";
+            this.tbAmount.Size = new System.Drawing.Size(136, 20);
+            this.tbAmount.TabIndex = 1;
+            // 
+            // bSave
+            // 
+            this.bSave.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.bSave.Location = new System.Drawing.Point(181, 66);
+            this.bSave.Name = "bSave";
+            this.bSave.Size = new System.Drawing.Size(75, 23);
+            this.bSave.TabIndex = 2;
+            this.bSave.Text = "Zapisz";
+            this.bSave.UseVisualStyleBackColor = true;
+            this.bSave.Click += new System.EventHandler(this.bSave_Click);
+            // 
+            // frmSwordNeeds
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(266, 99);
+            this.ControlBox = false;
+            this.Controls.Add(this.bSave);
+            this.Controls.Add(this.tbAmount);
+            this.Controls.Add(this.cbAttribute);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmSwordNeeds";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Wymagania";
+            this.TopMost = true;
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ComboBox cbAttribute;
+        private System.Windows.Forms.TextBox tbAmount;
+        private System.Windows.Forms.Button bSave;
+    }
+}
