@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Text.RegularExpressions;
 
 namespace GothicCreatingObjects
@@ -24,6 +25,12 @@ namespace GothicCreatingObjects
         public string GetCode
         {
             get { return code; }
+        }
+
+        // The sword's field for a key: its name without the brackets.
+        private static FieldInfo Field(string key)
+        {
+            return typeof(sword).GetField(key.Replace("[", "").Replace("]", ""));
         }
 
         public sword GetSword(string code, sword s)
@@ -59,7 +66,7 @@ namespace GothicCreatingObjects
                     if (k < 0)
                         continue;
 
-                    System.Reflection.FieldInfo field = typeof(sword).GetField(keys[k].Replace("[", "").Replace("]", ""));
+                    FieldInfo field = Field(keys[k]);
                     Group old = matches[m].Groups["value"];
                     string value = (string)field.GetValue(s);
                     seen[k] = true;
@@ -92,7 +99,7 @@ namespace GothicCreatingObjects
                 string cr = close < lines.Count && lines[close].EndsWith("\r") ? "\r" : "";
                 for (int k = keys.Length - 1; k >= 0; k--)
                 {
-                    string value = (string)typeof(sword).GetField(keys[k].Replace("[", "").Replace("]", "")).GetValue(s);
+                    string value = (string)Field(keys[k]).GetValue(s);
                     if (!seen[k] && !string.IsNullOrEmpty(value))
                         lines.Insert(close, indent + keys[k] + " = " + value + ";" + cr);
                 }
