@@ -31,6 +31,7 @@ namespace GothicCreatingObjects
             // Whatever the dialog leaves in sCode replaces the editor text, so the dialog must
             // always set it.
             code = frm.sCode;
+            frm.Dispose();
             
             rtbCode.Text = code;
         }
@@ -81,6 +82,7 @@ namespace GothicCreatingObjects
             frmSwordDamage frm = new frmSwordDamage(code);
             frm.ShowDialog();
             code = frm.sCode;
+            frm.Dispose();
             rtbCode.Text = code;
         }
         
@@ -90,6 +92,7 @@ namespace GothicCreatingObjects
             frmSwordNeeds frm = new frmSwordNeeds(code);
             frm.ShowDialog();
             code = frm.sCode;
+            frm.Dispose();
             rtbCode.Text = code;
         }
 
@@ -135,6 +138,7 @@ namespace GothicCreatingObjects
             frmSwordGraphic frm = new frmSwordGraphic(code);
             frm.ShowDialog();
             code = frm.sCode;
+            frm.Dispose();
             rtbCode.Text = code;
         }
     }
