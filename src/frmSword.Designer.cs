@@ -18,7 +18,7 @@ namespace GothicCreatingObjects
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSword));
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
-            this.bAqqend = new System.Windows.Forms.ToolStripButton();
+            this.bAppend = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.bInfo = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
@@ -28,7 +28,7 @@ namespace GothicCreatingObjects
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.bNeeds = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.bAttributess = new System.Windows.Forms.ToolStripButton();
+            this.bAttributes = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
             this.bCode = new System.Windows.Forms.ToolStripButton();
             this.bShowCode = new System.Windows.Forms.ToolStripButton();
@@ -47,7 +47,7 @@ namespace GothicCreatingObjects
             this.toolStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripSeparator6,
-            this.bAqqend,
+            this.bAppend,
             this.toolStripSeparator5,
             this.bInfo,
             this.toolStripSeparator4,
@@ -57,7 +57,7 @@ namespace GothicCreatingObjects
             this.toolStripSeparator3,
             this.bNeeds,
             this.toolStripSeparator2,
-            this.bAttributess,
+            this.bAttributes,
             this.toolStripSeparator9,
             this.bCode,
             this.bShowCode,
@@ -78,13 +78,13 @@ namespace GothicCreatingObjects
             this.toolStripSeparator6.Name = "toolStripSeparator6";
             this.toolStripSeparator6.Size = new System.Drawing.Size(6, 25);
             // 
-            // bAqqend
+            // bAppend
             // 
-            this.bAqqend.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.bAqqend.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.bAqqend.Name = "bAqqend";
-            this.bAqqend.Size = new System.Drawing.Size(42, 22);
-            this.bAqqend.Text = "Dopisz";
+            this.bAppend.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.bAppend.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.bAppend.Name = "bAppend";
+            this.bAppend.Size = new System.Drawing.Size(42, 22);
+            this.bAppend.Text = "Dopisz";
             // 
             // toolStripSeparator5
             // 
@@ -150,12 +150,12 @@ namespace GothicCreatingObjects
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
             // 
-            // bAttributess
+            // bAttributes
             // 
-            this.bAttributess.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.bAttributess.Name = "bAttributess";
-            this.bAttributess.Size = new System.Drawing.Size(54, 22);
-            this.bAttributess.Text = "Atrybuty";
+            this.bAttributes.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.bAttributes.Name = "bAttributes";
+            this.bAttributes.Size = new System.Drawing.Size(54, 22);
+            this.bAttributes.Text = "Atrybuty";
             // 
             // toolStripSeparator9
             // 
@@ -258,7 +258,7 @@ namespace GothicCreatingObjects
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
-        private System.Windows.Forms.ToolStripButton bAqqend;
+        private System.Windows.Forms.ToolStripButton bAppend;
         private System.Windows.Forms.ToolStripButton bCode;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
         private System.Windows.Forms.ToolStripButton bShowCode;
@@ -268,7 +268,7 @@ namespace GothicCreatingObjects
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
         private System.Windows.Forms.ToolStripButton bNormalize;
         private ICSharpCode.TextEditor.TextEditorControl rtbCode;
-        private System.Windows.Forms.ToolStripButton bAttributess;
+        private System.Windows.Forms.ToolStripButton bAttributes;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
     }
 }

@@ -50,12 +50,12 @@ namespace GothicCreatingObjects
             
             // Editing dialogs are disabled while the check result is shown, so they never parse
             // that output as weapon code.
-            bAqqend.Enabled = false;
+            bAppend.Enabled = false;
             bGraphic.Enabled = false;
             bInfo.Enabled = false;
             bDamage.Enabled = false;
             bNeeds.Enabled = false;
-            bAttributess.Enabled = false;
+            bAttributes.Enabled = false;
             bCode.Visible = false;
             rtbCode.Refresh();
         }
@@ -66,12 +66,12 @@ namespace GothicCreatingObjects
             
             bCode.Visible = true;
             
-            bAqqend.Enabled = true;
+            bAppend.Enabled = true;
             bGraphic.Enabled = true;
             bInfo.Enabled = true;
             bDamage.Enabled = true;
             bNeeds.Enabled = true;
-            bAttributess.Enabled = true;
+            bAttributes.Enabled = true;
             bShowCode.Visible = false;
             rtbCode.Refresh();
         }

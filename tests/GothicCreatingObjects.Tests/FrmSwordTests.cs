@@ -35,7 +35,7 @@ namespace GothicCreatingObjects.Tests
         [Fact]
         public void CheckShowsTheReportAndShowCodeBringsTheCodeBack()
         {
-            string[] editing = { "bAqqend", "bGraphic", "bInfo", "bDamage", "bNeeds", "bAttributess" };
+            string[] editing = { "bAppend", "bGraphic", "bInfo", "bDamage", "bNeeds", "bAttributes" };
             using (frmSword main = Ui.Start())
             {
                 Ui.Get<ToolStripButton>(main, "bCode").PerformClick();
