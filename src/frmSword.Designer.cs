@@ -196,7 +196,7 @@ namespace GothicCreatingObjects
             this.bPlus.Name = "bPlus";
             this.bPlus.Size = new System.Drawing.Size(23, 17);
             this.bPlus.Text = "+";
-            this.bPlus.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.bPlus.Click += new System.EventHandler(this.bPlus_Click);
             // 
             // bMinus
             // 
@@ -204,7 +204,7 @@ namespace GothicCreatingObjects
             this.bMinus.Name = "bMinus";
             this.bMinus.Size = new System.Drawing.Size(23, 17);
             this.bMinus.Text = "-";
-            this.bMinus.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.bMinus.Click += new System.EventHandler(this.bMinus_Click);
             // 
             // bNormalize
             // 
@@ -212,7 +212,7 @@ namespace GothicCreatingObjects
             this.bNormalize.Name = "bNormalize";
             this.bNormalize.Size = new System.Drawing.Size(23, 17);
             this.bNormalize.Text = "n";
-            this.bNormalize.Click += new System.EventHandler(this.toolStripButton3_Click);
+            this.bNormalize.Click += new System.EventHandler(this.bNormalize_Click);
             // 
             // toolStripSeparator8
             // 
@@ -229,7 +229,7 @@ namespace GothicCreatingObjects
             this.rtbCode.Name = "rtbCode";
             this.rtbCode.Size = new System.Drawing.Size(705, 394);
             this.rtbCode.TabIndex = 4;
-            this.rtbCode.Load += new System.EventHandler(this.richTextBox1_Load);
+            this.rtbCode.Load += new System.EventHandler(this.rtbCode_Load);
             // 
             // frmSword
             // 

@@ -96,25 +96,25 @@ namespace GothicCreatingObjects
             rtbCode.Text = code;
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void bPlus_Click(object sender, EventArgs e)
         {
             rtbCode.Font = new System.Drawing.Font(rtbCode.Font.FontFamily.Name, rtbCode.Font.Size + 1);
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void bMinus_Click(object sender, EventArgs e)
         {
             // Stops once the size is no longer above 1, so the font can never be shrunk to zero.
             if(rtbCode.Font.Size > 1)
                 rtbCode.Font = new System.Drawing.Font(rtbCode.Font.FontFamily.Name, rtbCode.Font.Size - 1);
         }
 
-        private void toolStripButton3_Click(object sender, EventArgs e)
+        private void bNormalize_Click(object sender, EventArgs e)
         {
             // Resets to a fixed size of 8 points and keeps the current font family.
             rtbCode.Font = new System.Drawing.Font(rtbCode.Font.FontFamily.Name, 8);
         }
 
-        private void richTextBox1_Load(object sender, EventArgs e)
+        private void rtbCode_Load(object sender, EventArgs e)
         {
             //Ustawia ładowanie kolorów
             
