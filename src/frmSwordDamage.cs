@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Linq;
 
 namespace GothicCreatingObjects
 {
@@ -26,14 +25,10 @@ namespace GothicCreatingObjects
             
             //Ustawia ListBoxy
             
-            string dmgtype = newSword.damagetype;
-            // Rebuilds the damage type string character by character; a null damagetype would
-            // throw here, so the parser is expected to always supply a value.
-            string s = dmgtype.Aggregate("", (current, ch) => current + ch);
-            
             // Types are separated by '|', e.g. "DAM_EDGE | DAM_FIRE" gives two entries; surrounding
-            // spaces are trimmed. Unknown tokens match no case and are ignored.
-            string[] dmgs = s.Split('|');
+            // spaces are trimmed. Unknown tokens match no case and are ignored. A null damagetype
+            // would throw here, so the parser is expected to always supply a value.
+            string[] dmgs = newSword.damagetype.Split('|');
             
             foreach (string dmg in dmgs)
             {
@@ -75,9 +70,8 @@ namespace GothicCreatingObjects
 
             string[] dmgindexs = {newSword.damageDAM_INDEX_BLUNT, newSword.damageDAM_INDEX_EDGE, newSword.damageDAM_INDEX_FIRE, newSword.damageDAM_INDEX_MAGIC, newSword.damageDAM_INDEX_POINT};
             string[] strs = {"broni obuchowej", "oręża", "ognia", "magii", "broni dystansowej"};
-            // k and dmgarr are the same array, so entries never set below stay 0.
-            int[] dmgarr = new int[5], k;
-            k = dmgarr;
+            // Entries never set below stay 0.
+            int[] dmgarr = new int[dmgindexs.Length];
 
             for (int i = 0; i <= dmgindexs.Length - 1; i++)
             {
@@ -89,21 +83,21 @@ namespace GothicCreatingObjects
                         // Convert.ToInt32 accepts surrounding whitespace, but an empty box throws
                         // FormatException and is reported like any non-numeric text, and so is a
                         // value outside the int range, which throws OverflowException.
-                        k[i] = Convert.ToInt32(dmgindexs[i]);
+                        dmgarr[i] = Convert.ToInt32(dmgindexs[i]);
                     }
                     catch (Exception ex) when (ex is FormatException || ex is OverflowException)
                     {
                         // The message names the type through strs, whose order must match
                         // dmgindexs: blunt, edge, fire, magic, point.
                         MessageBox.Show("Obrażenia od " + strs[i] + " nie są w postaci numerycznej, dodanie tej liczby do damageTotal zostanie pominięte.");
-                        k[i] = 0;
+                        dmgarr[i] = 0;
                     }
                 }
             }
 
             //Obrażenia bronią
 
-            newSword.damageTotal = Convert.ToString(k[0] + k[1] + k[2] + k[3] + k[4]);
+            newSword.damageTotal = Convert.ToString(dmgarr[0] + dmgarr[1] + dmgarr[2] + dmgarr[3] + dmgarr[4]);
 
             //Typ obrażeń
 
